@@ -10,18 +10,8 @@ namespace MIBERA
     using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.ComponentModel.Serialization;
 
-
-
-
-
-
-
-
     using MIBERA.Workflow.Activities;
     using MIBERA.Workflow.DocumentBase;
-
-
-
 
     /// <summary>
     /// Ties this class to its workflow markup file and its hash. If the markup and this class get
@@ -500,7 +490,7 @@ namespace MIBERA
             this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity1.Name = "approveDocumentActivity1";
-            //   
+            // 
             // employeeActivity1
             // 
             this.employeeActivity1.AllowEditOnForm = true;
@@ -536,7 +526,7 @@ namespace MIBERA
             this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
-            //             
+            // 
             // eventDrivenActivity2
             // 
             this.eventDrivenActivity2.Activities.Add(this.rejectDocumentActivity1);
@@ -600,7 +590,6 @@ namespace MIBERA
             this.assignDocumentActivity1.Name = "assignDocumentActivity1";
             this.assignDocumentActivity1.sAttachments = null;
             this.assignDocumentActivity1.sComments = null;
-
             // 
             // ifElseActivity1
             // 
@@ -621,7 +610,6 @@ namespace MIBERA
             this.employeeActivity9.Name = "employeeActivity9";
             this.employeeActivity9.UserEmail = @"c.davis@corp.example";
             this.employeeActivity9.UserName = @"CDAVIS";
-
             // 
             // listenActivity2
             // 
